@@ -265,8 +265,8 @@ namespace URA_232_Programmer
             cboPort.Text = LineRead;
 
             // A stored port not present in the list leaves the text empty; the first port is used.
-            // With no ports listed this throws.
-            if (cboPort.Text == "")
+            // With no ports listed none is picked.
+            if (cboPort.Text == "" && cboPort.Items.Count > 0)
                 cboPort.SelectedIndex = 0;
 
             // Nothing is awaited yet, so the timer must not count towards a port timeout.
