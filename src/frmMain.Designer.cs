@@ -637,7 +637,7 @@ namespace URA_232_Programmer
             this.lblFirmwareVersion.ForeColor = System.Drawing.Color.Maroon;
             this.lblFirmwareVersion.Location = new System.Drawing.Point(180, 10);
             this.lblFirmwareVersion.Name = "lblFirmwareVersion";
-            this.lblFirmwareVersion.Size = new System.Drawing.Size(25, 12);
+            this.lblFirmwareVersion.Size = new System.Drawing.Size(25, 16);
             this.lblFirmwareVersion.TabIndex = 22;
             // 
             // label9

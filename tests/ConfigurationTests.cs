@@ -37,7 +37,23 @@ namespace URA_232_Programmer.Tests
                 Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
                 Assert.Equal("Serial String", caption);
                 Assert.Equal(" Serial - AB&h01 Delay - 1:10:5", editor.Text);
+            });
+        }
+
+        [Fact]
+        public void ChosenPortIsRestoredAtTheNextStart()
+        {
+            Ui.Run(() =>
+            {
+                frmMain form = Ui.StartMain();
+                ComboBox port = Ui.Get<ComboBox>(form, "cboPort");
+                Assert.True(port.Items.Count > 1);
+                string chosen = (string)port.Items[port.Items.Count - 1];
+                Ui.Get<TabControl>(form, "tabCtrlURA").SelectedTab = Ui.Get<TabPage>(form, "tabCommunications");
+                port.SelectedItem = chosen;
                 form.Close();
+
+                Assert.Equal(chosen, Ui.Get<ComboBox>(Ui.StartMain(), "cboPort").Text);
             });
         }
 
@@ -64,7 +80,6 @@ namespace URA_232_Programmer.Tests
                 Assert.Equal("00", Ui.Call(form, "ConvertUserStringToHex", ""));
                 Ui.Call(form, "ConvertUserStringToText", "09" + hex, 3);
                 Assert.Equal("Error Downloading Configuration!", Ui.Get<ToolStripStatusLabel>(form, "statusStripMessageArea").Text);
-                form.Close();
             });
         }
 
@@ -93,7 +108,6 @@ namespace URA_232_Programmer.Tests
                 Assert.True(Ui.Get<RadioButton>(form, "radBtnTrigBtnMode").Checked);
                 Ui.Call(form, "UploadSerialConfigSettings");
                 Assert.Equal("000603" + "240005", Ui.Get<string>(form, "UpdateString"));
-                form.Close();
             });
         }
     }

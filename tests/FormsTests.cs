@@ -39,7 +39,6 @@ namespace URA_232_Programmer.Tests
                     "Remote Trigger Off:\r\n Serial - OFF\r\n\r\n" +
                     "Serial Mode: Remote Button Trigger\r\n" +
                     "Discrete Input Type: Voltage", shown);
-                form.Close();
             });
         }
 
@@ -59,7 +58,6 @@ namespace URA_232_Programmer.Tests
                 Ui.Get<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick();
 
                 Assert.Equal("Version " + typeof(frmMain).Assembly.GetName().Version, version);
-                form.Close();
             });
         }
     }

@@ -28,6 +28,11 @@ namespace URA_232_Programmer.Tests
                 {
                     failure = ex;
                 }
+                finally
+                {
+                    foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                        form.Close();
+                }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();

@@ -1,0 +1,39 @@
+/*
+ * Modem-line shim, a stand-in for the DTR/RTS lines that a pseudo-terminal lacks: Mono's
+ * SerialPort.Open always sets them, which fails on the pseudo-serial line of the unit stand-in.
+ * Loaded with LD_PRELOAD by stubs/with-unit; it answers the four modem-control ioctls with
+ * success where the real call fails with ENOTTY (TIOCMGET then reports no line set), and
+ * passes every other call through unchanged.
+ */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list args;
+    void *arg;
+    int result;
+
+    va_start(args, request);
+    arg = va_arg(args, void *);
+    va_end(args);
+
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+
+    result = real_ioctl(fd, request, arg);
+
+    if (result == -1 && errno == ENOTTY
+        && (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC))
+    {
+        if (request == TIOCMGET)
+            *(int *)arg = 0;
+        return 0;
+    }
+
+    return result;
+}
