@@ -2558,7 +2558,7 @@ namespace URA_232_Programmer
         {
             try
             {
-                System.Diagnostics.Process.Start("explorer.exe", Application.StartupPath + "\\URA-232 Help.pdf");
+                System.Diagnostics.Process.Start("explorer.exe", "\"" + Application.StartupPath + "\\URA-232 Help.pdf\"");
             }
             catch (Exception)
             {
