@@ -23,13 +23,6 @@ namespace URA_232_Programmer.Tests
             });
         }
 
-        private static void AddSerial(frmMain form, int condition, string command)
-        {
-            Ui.Get<ComboBox>(form, "cboFunctionConfig").SelectedIndex = condition;
-            Ui.Get<TextBox>(form, "txtBoxCmdConfig").Text = command;
-            Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
-        }
-
         /// <summary>
         /// Saves as file; over an existing file Mono's dialog asks first, and OK is pressed.
         /// </summary>
@@ -58,11 +51,11 @@ namespace URA_232_Programmer.Tests
             {
                 frmMain form = Ui.StartMain();
                 Ui.Get<ComboBox>(form, "cboModeConfig").SelectedIndex = 1;
-                AddSerial(form, 0, "41 0D");
-                AddSerial(form, 2, "FF");
+                Ui.AddSerial(form, 0, "41 0D");
+                Ui.AddSerial(form, 2, "FF");
                 Ui.Get<TextBox>(form, "txtBoxMSec").Text = "7";
                 Ui.Get<Button>(form, "btnDelayConfigAdd").PerformClick();
-                AddSerial(form, 3, "01 02 03");
+                Ui.AddSerial(form, 3, "01 02 03");
                 Ui.Get<ComboBox>(form, "cboBaudConfig").SelectedIndex = 6;
                 Ui.Get<ComboBox>(form, "cboParityConfig").SelectedIndex = 2;
                 Ui.Get<NumericUpDown>(form, "numCharDelay").Value = 4;
@@ -95,19 +88,12 @@ namespace URA_232_Programmer.Tests
             Ui.Run(() =>
             {
                 frmMain form = Ui.StartMain();
-                AddSerial(form, 0, "A");
-                AddSerial(form, 1, "B");
+                Ui.AddSerial(form, 0, "A");
+                Ui.AddSerial(form, 1, "B");
                 Ui.Get<ToolStripMenuItem>(form, "NewToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { "", "", "", "" }, Ui.Get<string[]>(form, "StartupString"));
 
-                string shown = null;
-                Ui.Answer("frmConfig", dialog =>
-                {
-                    shown = Ui.Find(dialog, c => c is TextBox).Text;
-                    Ui.Press(dialog, "Close");
-                });
-                Ui.Get<Button>(form, "btnShowConfig").PerformClick();
-                Assert.StartsWith("Discrete Input High:\r\n\r\n\r\nDiscrete Input Low:\r\n\r\n\r\nRemote Trigger On:\r\n\r\n\r\nRemote Trigger Off:\r\n\r\n\r\n", shown);
+                Assert.StartsWith("Discrete Input High:\r\n\r\n\r\nDiscrete Input Low:\r\n\r\n\r\nRemote Trigger On:\r\n\r\n\r\nRemote Trigger Off:\r\n\r\n\r\n", Ui.ShowConfig(form));
             });
         }
 
@@ -127,7 +113,7 @@ namespace URA_232_Programmer.Tests
 
                 Assert.Equal("Error Opening File", message);
                 Assert.False(form.IsDisposed);
-                AddSerial(form, 0, "A");
+                Ui.AddSerial(form, 0, "A");
                 Assert.Equal(" Serial - A", Ui.Get<RichTextBox>(form, "rtbConfig").Text);
             });
         }

@@ -16,31 +16,17 @@ namespace URA_232_Programmer.Tests
             Ui.Run(() =>
             {
                 frmMain form = Ui.StartMain();
-                ComboBox condition = Ui.Get<ComboBox>(form, "cboFunctionConfig");
-                TextBox command = Ui.Get<TextBox>(form, "txtBoxCmdConfig");
-
-                command.Text = "ON";
-                Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
-                condition.SelectedIndex = 3;
-                command.Text = "OFF";
-                Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
+                Ui.AddSerial(form, 0, "ON");
+                Ui.AddSerial(form, 3, "OFF");
                 Ui.Get<RadioButton>(form, "radBtnTrigBtnMode").Checked = true;
                 Ui.Get<RadioButton>(form, "radBtnVoltageInput").Checked = true;
-
-                string shown = null;
-                Ui.Answer("frmConfig", dialog =>
-                {
-                    shown = Ui.Find(dialog, c => c is TextBox).Text;
-                    Ui.Press(dialog, "Close");
-                });
-                Ui.Get<Button>(form, "btnShowConfig").PerformClick();
 
                 Assert.Equal("Discrete Input High:\r\n Serial - ON\r\n\r\n" +
                     "Discrete Input Low:\r\n\r\n\r\n" +
                     "Remote Trigger On:\r\n\r\n\r\n" +
                     "Remote Trigger Off:\r\n Serial - OFF\r\n\r\n" +
                     "Serial Mode: Remote Button Trigger\r\n" +
-                    "Discrete Input Type: Voltage", shown);
+                    "Discrete Input Type: Voltage", Ui.ShowConfig(form));
             });
         }
 

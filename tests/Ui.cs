@@ -82,11 +82,6 @@ namespace URA_232_Programmer.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        public static void Set(object owner, string name, object value)
-        {
-            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
-        }
-
         public static object Call(object owner, string name, params object[] args)
         {
             try
@@ -141,6 +136,31 @@ namespace URA_232_Programmer.Tests
         public static void Press(Form dialog, string buttonText)
         {
             ((Button)Find(dialog, c => c is Button && c.Text == buttonText)).PerformClick();
+        }
+
+        /// <summary>
+        /// Chooses the condition, types the command and presses the Serial Add button.
+        /// </summary>
+        public static void AddSerial(frmMain form, int condition, string command)
+        {
+            Get<ComboBox>(form, "cboFunctionConfig").SelectedIndex = condition;
+            Get<TextBox>(form, "txtBoxCmdConfig").Text = command;
+            Get<Button>(form, "btnSerialConfigAdd").PerformClick();
+        }
+
+        /// <summary>
+        /// Presses Show Config and returns what its window shows, then closes it.
+        /// </summary>
+        public static string ShowConfig(frmMain form)
+        {
+            string shown = null;
+            Answer("frmConfig", dialog =>
+            {
+                shown = Find(dialog, c => c is TextBox).Text;
+                Press(dialog, "Close");
+            });
+            Get<Button>(form, "btnShowConfig").PerformClick();
+            return shown;
         }
     }
 }

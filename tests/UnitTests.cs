@@ -68,13 +68,6 @@ namespace URA_232_Programmer.Tests
             Ui.Get<ToolStripMenuItem>(form, item).PerformClick();
         }
 
-        private static void AddSerial(frmMain form, int condition, string command)
-        {
-            Ui.Get<ComboBox>(form, "cboFunctionConfig").SelectedIndex = condition;
-            Ui.Get<TextBox>(form, "txtBoxCmdConfig").Text = command;
-            Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
-        }
-
         /// <summary>
         /// Sets the Settings tab and the serial settings: baud, parity, char delay, then serial
         /// mode and input type by the name of their radio buttons.
@@ -134,11 +127,11 @@ namespace URA_232_Programmer.Tests
                 string[] strings = Ui.Get<string[]>(form, "StartupString");
                 ConnectToUnit(form);
 
-                AddSerial(form, 0, "ON&H0D");
+                Ui.AddSerial(form, 0, "ON&H0D");
                 Ui.Get<TextBox>(form, "txtBoxSec").Text = "1";
                 Ui.Get<Button>(form, "btnDelayConfigAdd").PerformClick();
-                AddSerial(form, 1, "&h02OFF&h03");
-                AddSerial(form, 3, "X");
+                Ui.AddSerial(form, 1, "&h02OFF&h03");
+                Ui.AddSerial(form, 3, "X");
                 SetSettings(form, 5, 2, 3, "radBtnTrigBtnMode", "radBtnVoltageInput");
                 UploadAll(form);
 
@@ -164,7 +157,7 @@ namespace URA_232_Programmer.Tests
                 frmMessage progress = Ui.Get<frmMessage>(form, "frmMsg");
                 ConnectToUnit(form);
 
-                AddSerial(form, 2, "ONE");
+                Ui.AddSerial(form, 2, "ONE");
                 Ui.Get<Button>(form, "btnSingleUpload").PerformClick();
                 Assert.True(progress.Visible);
                 WaitForStatus(form, "Reset Completed.", 10000);
@@ -209,7 +202,7 @@ namespace URA_232_Programmer.Tests
                 frmMain form = Ui.StartMain();
                 string[] strings = Ui.Get<string[]>(form, "StartupString");
                 ConnectToUnit(form);
-                AddSerial(form, 0, "A");
+                Ui.AddSerial(form, 0, "A");
                 SetSettings(form, 7, 1, 5, "radBtnTrigCmdMode", "radBtnVoltageInput");
                 UploadAll(form);
 
