@@ -18,8 +18,7 @@ namespace URA_232_Programmer.Tests
                 ComboBox condition = Ui.Get<ComboBox>(form, "cboFunctionConfig");
                 RichTextBox editor = Ui.Get<RichTextBox>(form, "rtbConfig");
 
-                Ui.Get<TextBox>(form, "txtBoxCmdConfig").Text = "AB&h01";
-                Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
+                Ui.AddSerial(form, 0, "AB&h01");
                 Ui.Get<TextBox>(form, "txtBoxMin").Text = "1";
                 Ui.Get<TextBox>(form, "txtBoxSec").Text = "10";
                 Ui.Get<TextBox>(form, "txtBoxMSec").Text = "5";
@@ -33,8 +32,7 @@ namespace URA_232_Programmer.Tests
 
                 string caption = null;
                 Ui.Answer("MessageBox", dialog => { caption = dialog.Text; Ui.Press(dialog, "OK"); });
-                Ui.Get<TextBox>(form, "txtBoxCmdConfig").Text = "A&hZZ";
-                Ui.Get<Button>(form, "btnSerialConfigAdd").PerformClick();
+                Ui.AddSerial(form, 0, "A&hZZ");
                 Assert.Equal("Serial String", caption);
                 Assert.Equal(" Serial - AB&h01 Delay - 1:10:5", editor.Text);
             });
