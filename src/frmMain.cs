@@ -18,8 +18,8 @@ namespace URA_232_Programmer
         /// </summary>
         private const int GUIDELAYTIME = 1;
         /// <summary>
-        /// Largest user string in bytes; also the spacing between string slots in device memory
-        /// and, reused, the 0-250 limit of the delay fields.
+        /// Largest user string in bytes, its length byte included; also the spacing between string
+        /// slots in device memory and, reused, the 0-250 limit of the delay fields.
         /// </summary>
         private const int USERSTR_MAXSIZE = 250;        
         private const int USERSTR_COUNT = 4;            //Max of 4 strings are availale to the user
@@ -722,7 +722,7 @@ namespace URA_232_Programmer
                                         {
                                             int StringLength = TxString.Length / 2;
 
-                                            if (StringLength <= USERSTR_MAXSIZE)
+                                            if (StringLength < USERSTR_MAXSIZE)
                                             {
                                                 UpdateString += StringLength.ToString("X2") + TxString;
                                                 byteCount = Convert.ToInt16(UpdateString.Length / 2);
@@ -1185,7 +1185,7 @@ namespace URA_232_Programmer
 
                 // The code byte is the 1-based position of the tag in strArray; a tag not found
                 // adds no code byte.
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < strArray.Length; i++)
                 {
                     if (TmpStr1 == strArray[i])            //Serial - , Delay - 
                     {
@@ -1650,7 +1650,7 @@ namespace URA_232_Programmer
                 {
                     StringLength = TxString.Length / 2;
 
-                    if (StringLength <= USERSTR_MAXSIZE)
+                    if (StringLength < USERSTR_MAXSIZE)
                     {
                         // Data written: 2-byte address, 1-byte length, then the encoded string,
                         // e.g. address "000B", then "04" and four bytes.
@@ -1840,7 +1840,7 @@ namespace URA_232_Programmer
                 {
                     StringLength = TxString.Length / 2;
 
-                    if (StringLength <= USERSTR_MAXSIZE)
+                    if (StringLength < USERSTR_MAXSIZE)
                     {
                         UpdateString += StringLength.ToString("X2") + TxString;
                         byteCount = Convert.ToInt16(UpdateString.Length / 2);
@@ -2600,6 +2600,8 @@ namespace URA_232_Programmer
             g.DrawLine(p, 0, 41, 162, 41);
             g.DrawLine(p, 0, 65, 162, 65);
             g.DrawLine(p, 130, 7, 130, 92);
+            p.Dispose();
+            g.Dispose();
         }
 
         private void grpBoxSerialMode_Paint(object sender, PaintEventArgs e)
@@ -2609,6 +2611,8 @@ namespace URA_232_Programmer
             g.DrawLine(p, 0, 41, 214, 41);
             g.DrawLine(p, 0, 65, 214, 65);
             g.DrawLine(p, 182, 7, 182, 92);
+            p.Dispose();
+            g.Dispose();
         }
 
         private void panelDelay_Paint(object sender, PaintEventArgs e)
@@ -2619,6 +2623,8 @@ namespace URA_232_Programmer
             g.DrawLine(p, 0, 27, 100, 27);
             g.DrawLine(p, 0, 0, 0, 27);
             g.DrawLine(p, 99, 0, 99, 27);
+            p.Dispose();
+            g.Dispose();
         }
 
         private void btnSerialConfigClear_Click(object sender, EventArgs e)

@@ -83,6 +83,27 @@ namespace URA_232_Programmer.Tests
         }
 
         [Fact]
+        public void SaveSkipsATagThatIsNeitherSerialNorDelay()
+        {
+            Directory.CreateDirectory(Folder);
+            string file = Path.Combine(Folder, "tag.hrt");
+            File.Delete(file);
+
+            Ui.Run(() =>
+            {
+                frmMain form = Ui.StartMain();
+                string message = null;
+                Ui.Answer("MessageBox", dialog => { message = Ui.Get<string>(dialog, "msgbox_text"); Ui.Press(dialog, "OK"); });
+                Ui.Get<ComboBox>(form, "cboFunctionConfig").SelectedIndex = 0;
+                Ui.Get<RichTextBox>(form, "rtbConfig").Text = " Note - x Serial - A";
+                Save(form, file, false);
+
+                Assert.Null(message);
+                Assert.Equal("Discrete Input High\n03010141\nDiscrete Input Low\n0100", string.Join("\n", File.ReadAllLines(file), 6, 4));
+            });
+        }
+
+        [Fact]
         public void NewEmptiesTheFourStrings()
         {
             Ui.Run(() =>
