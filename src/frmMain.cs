@@ -133,7 +133,7 @@ namespace URA_232_Programmer
         {
             using (frmAbout AboutBox = new frmAbout())
             {
-                DialogResult DlgResult = AboutBox.ShowDialog();            
+                AboutBox.ShowDialog();            
             }
         }
 
@@ -480,8 +480,7 @@ namespace URA_232_Programmer
 
                         foreach (char c in TxString)
                         {
-                            int tmp = (int)c;
-                            TxHexString += string.Format("{0:x2}", Convert.ToUInt32(tmp.ToString()));
+                            TxHexString += string.Format("{0:x2}", (int)c);
                         }
 
                         SendSerialData(TxHexString, DataType.Hex);
@@ -564,8 +563,6 @@ namespace URA_232_Programmer
                         }
                         else
                         {
-                            ShowString = RxString;
-
                             ShowString = RxString.Replace(" ", "");
                             LenChar = ShowString.Length;
                             UpdateString = "";
@@ -1012,11 +1009,9 @@ namespace URA_232_Programmer
                 UInt16 TmpLen = Convert.ToUInt16(TmpStr1, 16);             //length      
                 Input = Input.Substring(2);
 
-                int TmpI = Input.Length / 2;
-
                 // The leading length byte must equal the number of body bytes, e.g. "05" needs 10
                 // hex digits after it; otherwise the whole string is rejected as a download error.
-                if (TmpLen == TmpI)
+                if (TmpLen == Input.Length / 2)
                 {
                     while (Input != "")
                     {                     
@@ -1587,7 +1582,7 @@ namespace URA_232_Programmer
                 else
                     FrmConfig.DiscreteInputType = "";
 
-                DialogResult ViewCfgResult = FrmConfig.ShowDialog();
+                FrmConfig.ShowDialog();
             }
         }
 
