@@ -661,7 +661,7 @@ namespace URA_232_Programmer
                                 // Address of the next slot, e.g. slot 1 is 11 + 250 = 261, sent as
                                 // "0105".
                                 UpdateString = (USERSTRMEMSTART + (LoadCount * USERSTR_MAXSIZE)).ToString("X4");
-                                byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                                byteCount = UpdateString.Length / 2;
                                 UpdateByte = com.HexToByte(UpdateString);
 
                                 ConnectedOk(false);
@@ -722,7 +722,7 @@ namespace URA_232_Programmer
                                             if (StringLength < USERSTR_MAXSIZE)
                                             {
                                                 UpdateString += StringLength.ToString("X2") + TxString;
-                                                byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                                                byteCount = UpdateString.Length / 2;
                                                 UpdateByte = com.HexToByte(UpdateString);
 
                                                 rdType = DataReadType.Upload;
@@ -935,15 +935,15 @@ namespace URA_232_Programmer
                             // Baud index must fall within the 8 entries of cboBaudConfig; a larger
                             // value throws and is caught by the caller's handler.
                             tmp = (byte)(config[0] & 0x0F);
-                            cboBaudConfig.SelectedIndex = (short)tmp;               //Baud Rate
+                            cboBaudConfig.SelectedIndex = tmp;                      //Baud Rate
 
                             tmp = (byte)(config[0] &  0x30);
                             tmp = (byte)(tmp >> 4);
-                            cboParityConfig.SelectedIndex = (short)tmp;             //Parity
+                            cboParityConfig.SelectedIndex = tmp;                    //Parity
 
                             // Bit 6 here matches the 0x40 bit set in UploadSerialConfigSettings,
                             // so read and write stay symmetric.
-                            if ((byte)(config[0] & 0x40) != 0)
+                            if ((config[0] & 0x40) != 0)
                                 cboModeConfig.SelectedIndex = 1;                    //Hex
                             else
                                 cboModeConfig.SelectedIndex = 0;                    //Text
@@ -954,22 +954,22 @@ namespace URA_232_Programmer
                             this.numCharDelay.Value = 0;
                             
                             if(tmp != 0)
-                                this.numCharDelay.Value = (decimal)Convert.ToInt16(tmp);
+                                this.numCharDelay.Value = tmp;
                         
                             // Input type bits are tested in priority order: 0x01 (Not Used) wins
                             // over 0x02 (Voltage); neither means Contact Closure.
-                            if ((byte)(config[2] & 0x01) != 0)
+                            if ((config[2] & 0x01) != 0)
                                 radBtnInputNotUsed.Checked = true;
-                            else if ((byte)(config[2] & 0x02) != 0)
+                            else if ((config[2] & 0x02) != 0)
                                 radBtnVoltageInput.Checked = true;
                             else
                                 radBtnContactInput.Checked = true;              //Mode
 
                             // Bit 0x04 enables trigger mode and bit 0x08 picks command over
                             // button; 0x08 alone still means Pass-Thru.
-                            if ((byte)(config[2] & 0x04) != 0)
+                            if ((config[2] & 0x04) != 0)
                             {
-                                if ((byte)(config[2] & 0x08) != 0)
+                                if ((config[2] & 0x08) != 0)
                                     radBtnTrigCmdMode.Checked = true;           //Mode
                                 else
                                     radBtnTrigBtnMode.Checked = true;           //Mode
@@ -1078,7 +1078,7 @@ namespace URA_232_Programmer
 
                                 for (int i = 0; i < 3; i++)
                                 {
-                                    ConfigStr += "" + Convert.ToUInt32(TmpStr1.Substring(0, 2), 16);
+                                    ConfigStr += Convert.ToUInt32(TmpStr1.Substring(0, 2), 16);
 
                                     if (i < 2)
                                         ConfigStr += ":";
@@ -1337,7 +1337,7 @@ namespace URA_232_Programmer
             
             UpdateString += com.ByteToHex(ConfigByte);
                                                 
-            UpdateString += Convert.ToInt16(numCharDelay.Value.ToString()).ToString("X2");
+            UpdateString += Convert.ToInt16(numCharDelay.Value).ToString("X2");
             
             ConfigByte = com.HexToByte("00");
             
@@ -1361,7 +1361,7 @@ namespace URA_232_Programmer
             UpdateString = UpdateString.Replace(" ", "");
 
             ReadCount = 0;
-            byteCount = Convert.ToInt16(UpdateString.Length / 2);
+            byteCount = UpdateString.Length / 2;
             UpdateByte = com.HexToByte(UpdateString);
 
             ResetFlags();
@@ -1601,8 +1601,8 @@ namespace URA_232_Programmer
                 ConnectBtnFlag = false;
 
                 // Address of slot 0 as four hex digits, "000B", i.e. 2 bytes.
-                UpdateString = ((USERSTRMEMSTART).ToString("X4"));
-                byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                UpdateString = USERSTRMEMSTART.ToString("X4");
+                byteCount = UpdateString.Length / 2;
                 UpdateByte = com.HexToByte(UpdateString);
 
                 ResetFlags();
@@ -1650,7 +1650,7 @@ namespace URA_232_Programmer
                         // Data written: 2-byte address, 1-byte length, then the encoded string,
                         // e.g. address "000B", then "04" and four bytes.
                         UpdateString += StringLength.ToString("X2") + TxString;                        
-                        byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                        byteCount = UpdateString.Length / 2;
                         UpdateByte = com.HexToByte(UpdateString);
 
                         ResetFlags();
@@ -1838,7 +1838,7 @@ namespace URA_232_Programmer
                     if (StringLength < USERSTR_MAXSIZE)
                     {
                         UpdateString += StringLength.ToString("X2") + TxString;
-                        byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                        byteCount = UpdateString.Length / 2;
                         UpdateByte = com.HexToByte(UpdateString);
 
                         ResetFlags();
@@ -1884,7 +1884,7 @@ namespace URA_232_Programmer
                 ConnectBtnFlag = false;                
 
                 UpdateString = (USERSTRMEMSTART + (prevFunctionIndex * USERSTR_MAXSIZE)).ToString("X4");
-                byteCount = Convert.ToInt16(UpdateString.Length / 2);
+                byteCount = UpdateString.Length / 2;
                 UpdateByte = com.HexToByte(UpdateString);
 
                 ResetFlags();
@@ -1929,7 +1929,7 @@ namespace URA_232_Programmer
 
         private void numCharDelay_ValueChanged(object sender, EventArgs e)
         {
-            CharDelayValue = Convert.ToInt16(this.numCharDelay.Value.ToString());
+            CharDelayValue = Convert.ToInt16(this.numCharDelay.Value);
         }
 
         private void mnuItemReset_Click(object sender, EventArgs e)
