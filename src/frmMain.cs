@@ -65,12 +65,12 @@ namespace URA_232_Programmer
         /// <summary>
         /// Editor text of the four user strings, indexed like cboFunctionConfig.
         /// </summary>
-        private string[] StartupString = new string [4];
+        private string[] StartupString = new string [USERSTR_COUNT];
         /// <summary>
         /// Condition names, also used as section headers in .hrt files; keep them matching the
         /// combo box items.
         /// </summary>
-        private string[] StartupList = new string[4];
+        private string[] StartupList = new string[USERSTR_COUNT];
 
         private COMPort com = new COMPort();
         private URA_Mod MainMod = new URA_Mod();
@@ -1594,7 +1594,7 @@ namespace URA_232_Programmer
                 statusStrip.BackColor = Control.DefaultBackColor;
                 statusStripMessageArea.Text = "Downloading Configuration ...";
 
-                LoadMaxCount = 4;
+                LoadMaxCount = USERSTR_COUNT;
                 LoadCount = 0;
                 ReadCount = 0;
 
@@ -1630,7 +1630,7 @@ namespace URA_232_Programmer
             statusStripMessageArea.Text = "Uploading Configuration Strings && Settings ...";
             Application.DoEvents();
             
-            LoadMaxCount = 4;
+            LoadMaxCount = USERSTR_COUNT;
             LoadCount = 0;
             ReadCount = 0;
 
