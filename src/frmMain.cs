@@ -118,7 +118,7 @@ namespace URA_232_Programmer
         /// Tag order sets the code byte in ConvertUserStringToHex: index 0 gives 01 (Serial), index
         /// 1 gives 02 (Delay).
         /// </summary>
-        private string[] strArray = new string[] { " Serial - ", " Delay - " };
+        private string[] TagArray = new string[] { " Serial - ", " Delay - " };
         private bool MinFlag, SecFlag, MSecFlag;
 
         private bool ConnectBtnFlag;        
@@ -1178,11 +1178,11 @@ namespace URA_232_Programmer
                 SepPosition = Input.IndexOf(" - ");
                 TmpStr1 = Input.Substring(0, SepPosition + 3);
 
-                // The code byte is the 1-based position of the tag in strArray; a tag not found
+                // The code byte is the 1-based position of the tag in TagArray; a tag not found
                 // adds no code byte.
-                for (int i = 0; i < strArray.Length; i++)
+                for (int i = 0; i < TagArray.Length; i++)
                 {
-                    if (TmpStr1 == strArray[i])            //Serial - , Delay - 
+                    if (TmpStr1 == TagArray[i])            //Serial - , Delay - 
                     {
                         OutputString += (i + 1).ToString("X2");
                         break;
