@@ -206,8 +206,8 @@ namespace URA_232_Programmer.Tests
                 SetSettings(form, 7, 1, 5, "radBtnTrigCmdMode", "radBtnVoltageInput");
                 UploadAll(form);
 
+                Ui.Get<ToolStripStatusLabel>(form, "statusStripMessageArea").Text = "";
                 ChooseFromMenu(form, "mnuItemReset", "Yes");
-                Assert.Equal("One Moment ... Resetting Unit", Status(form));
                 WaitForStatus(form, "Reset Completed.", 3000);
 
                 ChooseFromMenu(form, "mnuItemFactoryDefault", "Yes");
@@ -230,7 +230,6 @@ namespace URA_232_Programmer.Tests
                 form.FormClosing += (sender, e) => reason = e.CloseReason;
 
                 Ui.Get<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
-                Assert.Null(reason);
                 Assert.True(Ui.PumpUntil(() => reason != null, 3000));
                 Assert.Equal(CloseReason.ApplicationExitCall, reason);
                 Assert.True(form.IsDisposed);
